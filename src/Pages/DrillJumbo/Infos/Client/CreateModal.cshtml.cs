@@ -26,7 +26,7 @@ public class CreateModalModel : DrillJumboPageModel
     /// </summary>
     public virtual async Task<IActionResult> OnPostAsync()
     {
-        var dto = ObjectMapper.Map<CreateEditClientViewModel, Infos.Dtos.CreateUpdateClientDto>(ViewModel);
+        var dto = ObjectMapper.Map<CreateEditClientViewModel, Zalvotia.Ics.DrillJumbo.Infos.Dtos.CreateUpdateClientDto>(ViewModel);
         await _service.CreateAsync(dto);
 
         return NoContent();

@@ -33,7 +33,7 @@ public class EditModalModel : DrillJumboPageModel
     {
         var dto = await _service.GetAsync(Id);
 
-        ViewModel = ObjectMapper.Map<Infos.Dtos.ClientDto, CreateEditClientViewModel>(dto);
+        ViewModel = ObjectMapper.Map<Zalvotia.Ics.DrillJumbo.Infos.Dtos.ClientDto, CreateEditClientViewModel>(dto);
     }
 
     /// <summary>
@@ -42,7 +42,7 @@ public class EditModalModel : DrillJumboPageModel
     /// </summary>
     public virtual async Task<IActionResult> OnPostAsync()
     {
-        var dto = ObjectMapper.Map<CreateEditClientViewModel, Infos.Dtos.CreateUpdateClientDto>(ViewModel);
+        var dto = ObjectMapper.Map<CreateEditClientViewModel, Zalvotia.Ics.DrillJumbo.Infos.Dtos.CreateUpdateClientDto>(ViewModel);
         await _service.UpdateAsync(Id, dto);
 
         return NoContent();
