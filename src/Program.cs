@@ -4,6 +4,7 @@ using Zalvotia.Ics.DrillJumbo.EntityFrameworkCore;
 using Zalvotia.Ics.DrillJumbo.Infos;
 using Zalvotia.Ics.DrillJumbo.Localization;
 using Zalvotia.Ics.DrillJumbo.Web.Menus;
+using Zalvotia.Ics.DrillJumbo.Web.Pages.DrillJumbo.Records.DrillingRecord;
 
 var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddLocalization();
@@ -22,6 +23,15 @@ using (var scope = app.Services.CreateScope())
 
 app.UseStaticFiles();
 app.MapRazorPages();
-// Stands in for ABP's auto API controller.
+// These two stand in for ABP's auto API controllers.
 app.MapGet("/api/app/client", (IClientAppService service, string? code, string? name) => service.GetListAsync(code, name));
+app.MapGet("/api/app/drilling-record", ([AsParameters] DrillingRecordFilterInput input, DrillJumboDbContext dbContext) =>
+    dbContext.DrillingRecords
+        .WhereIf(input.ClientId.HasValue, x => x.ClientId == input.ClientId)
+        .WhereIf(input.SectionNumber.HasValue, x => x.SectionNumber == input.SectionNumber)
+        .WhereIf(input.StartDate.HasValue, x => x.StartLogTime >= input.StartDate)
+        .WhereIf(input.EndDate.HasValue, x => x.StartLogTime < input.EndDate!.Value.AddDays(1))
+        .WhereIf(!input.EqpSerNo.IsNullOrWhiteSpace(), x => x.EqpSerNo.Contains(input.EqpSerNo!))
+        .OrderByDescending(x => x.StartLogTime)
+        .ToListAsync());
 app.Run();
