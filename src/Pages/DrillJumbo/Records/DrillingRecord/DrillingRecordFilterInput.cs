@@ -31,7 +31,7 @@ public class DrillingRecordFilterInput
     /// Also rendered as a date-only input and marks the end of the date range.
     /// </summary>
     [DataType(DataType.Date)]
-    [Display(Name = "DrillingRecordStartLogTime")]
+    [Display(Name = "DrillingRecordEndLogTime")]
     public DateTime? EndDate { get; set; }
 
     /// <summary>
