@@ -7,7 +7,7 @@ public class DrillJumboMenus
     /// </summary>
     public const string Prefix = "DrillJumbo";
     
-    public const string Home = "DrillJumbo.Home";
-    public const string Client = "DrillJumbo.Client";
-    public const string DrillingRecord = "DrillJumbo.DrillingRecord";
+    public const string Home = Prefix + ".Home";
+    public const string Client = Prefix + ".Client";
+    public const string DrillingRecord = Prefix + ".DrillingRecord";
 }
